@@ -1,0 +1,59 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace QUAVERA.Models
+{
+    /// <summary>
+    /// 供应商分类
+    /// </summary>
+    [Serializable]
+    [DataContract]
+    public class BaseSupplierCategory : ICloneable
+    {
+        /// <summary>
+        /// Every member marked DataMember is part of the data contract, so renaming one changes the
+        /// serialized form.
+        /// </summary>
+        [DataMember]
+        public virtual string Id { get; set; }
+
+        [DataMember]
+        public virtual string Name { get; set; }
+
+        [DataMember]
+        public virtual string ABC { get; set; }
+
+        [DataMember]
+        public virtual string CreatedBy { get; set; }
+
+        [DataMember]
+        public virtual string CreatedByName { get; set; }
+
+        [DataMember]
+        public virtual DateTime? CreatedDate { get; set; }
+
+        [DataMember]
+        public virtual string ModifiedBy { get; set; }
+
+        [DataMember]
+        public virtual string ModifiedByName { get; set; }
+
+        [DataMember]
+        public virtual DateTime? ModifiedDate { get; set; }
+
+        /// <summary>
+        /// The default is 0 until a value is set.
+        /// </summary>
+        [DataMember]
+        public virtual int Version { get; set; }
+
+        /// <summary>
+        /// This is a shallow copy: each field's value is copied into a new object, and the clone
+        /// does not share later property changes.
+        /// </summary>
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using FluentValidation;
+namespace QUAVERA.Models
+{
+    /// <summary>
+    /// Error texts for a sales return header. Keep them equal to the messages in
+    /// LCJSMSOReturnValidator.
+    /// </summary>
+    public class LCJSMSOReturnCheck
+    {
+        public string DocNO = "单据号是必填项";
+        public string CustomerCode = "供应商编号是必填项";
+        public string CustomerName = "供应商名称是必填项";
+    }
+     
+}

@@ -1,0 +1,106 @@
+using System;
+using System.Runtime.Serialization;
+using QUAVERA.Models.Mapping;
+using FluentValidation.Attributes;
+
+namespace QUAVERA.Models.View
+{
+    [DataContract]
+    public class ViewCBSMSOOutItem
+    {
+        [DataMember]
+        public virtual string Id { get; set; }
+
+        [DataMember]
+        public virtual DateTime CreatedDate { get; set; }
+
+        [DataMember]
+        public virtual string DocNO { get; set; }
+
+        [DataMember]
+        public virtual string PIN { get; set; }
+
+        [DataMember]
+        public virtual string CreatedByName { get; set; }
+
+        [DataMember]
+        public virtual string GoodsCode { get; set; }
+
+        [DataMember]
+        public virtual string GoodsName { get; set; }
+
+        [DataMember]
+        public virtual string GoodsCategory { get; set; }
+
+        [DataMember]
+        public virtual string Type { get; set; }
+
+        [DataMember]
+        public virtual string Spec { get; set; }
+
+        [DataMember]
+        public virtual string Unit { get; set; }
+
+        [DataMember]
+        public virtual string WarehouseCode { get; set; }
+
+        [DataMember]
+        public virtual string WarehouseName { get; set; }
+
+        [DataMember]
+        public virtual decimal Qty { get; set; }
+
+        [DataMember]
+        public virtual decimal Price { get; set; }
+
+        [DataMember]
+        public virtual decimal Amount { get; set; }
+
+        [DataMember]
+        public virtual String CustomerCode { get; set; }
+
+        [DataMember]
+        public virtual String CustomerName { get; set; }
+
+        [DataMember]
+        public virtual string SupplierCode { get; set; }
+
+        [DataMember]
+        public virtual string SupplierName { get; set; }
+        [DataMember]
+        public virtual string MainABC { get; set; }
+
+        [DataMember]
+        public virtual string ABC { get; set; }
+
+        [DataMember]
+        public virtual string CName { get; set; }
+
+        [DataMember]
+        public virtual string Manufacturer { get; set; }
+
+        [DataMember]
+        public virtual string RegNO { get; set; }
+
+        [DataMember]
+        public virtual string MakeNO { get; set; }
+
+        [DataMember]
+        public virtual string BN { get; set; }
+
+        [DataMember]
+        public virtual DateTime? MFD { get; set; }
+
+        [DataMember]
+        public virtual int EXP { get; set; }
+
+        [DataMember]
+        public virtual string MnemonicCode { get; set; }
+
+        [DataMember]
+        public virtual string SalesmanCode { get; set; }
+
+        [DataMember]
+        public virtual string SalesmanName { get; set; }
+    }
+}
