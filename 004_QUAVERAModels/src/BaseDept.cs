@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using FluentValidation;
-using FluentValidation.Attributes;
 
 namespace QUAVERA.Models
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Security.Principal;
 using FluentValidation;
-using FluentValidation.Attributes;
 using FluentValidation.Results;
 using System.Runtime.Serialization;
  

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using FluentValidation.Attributes;
 using FluentValidation;
 namespace QUAVERA.Models
 {

@@ -1,6 +1,5 @@
 using System;
 using FluentValidation;
-using FluentValidation.Attributes;
 using System.Runtime.Serialization; 
 namespace QUAVERA.Models
 {

@@ -17,7 +17,7 @@ namespace HLWJGModel.ViewModel
         {
             // Epoch is local midnight 1970-01-01, so results are offset by the machine's time
             // zone, not UTC-based.
-            var baseDateTime = BelnoMex.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
+            var baseDateTime = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
             var span = dt.Subtract(baseDateTime);
             var ticks = span.Ticks;
             // Drops the last four digits of the tick count, turning 100 ns ticks into milliseconds
@@ -30,7 +30,7 @@ namespace HLWJGModel.ViewModel
         //时间戳转为C#格式时间
         public static DateTime ConvertLongToDateTime(long d)
         {
-            var baseDateTime = BelnoMex.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
+            var baseDateTime = TimeZone.CurrentTimeZone.ToLocalTime(new DateTime(1970, 1, 1));
             // Appending "0000" multiplies by 10000, turning milliseconds back into ticks; e.g.
             // 1234 becomes 12340000 ticks.
             var lTime = long.Parse(d + "0000");

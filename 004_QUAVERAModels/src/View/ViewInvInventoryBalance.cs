@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using FluentValidation.Attributes;
 
 namespace QUAVERA.Models.View
 {

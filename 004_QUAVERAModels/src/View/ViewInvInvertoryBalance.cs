@@ -1,4 +1,3 @@
-using FluentValidation.Attributes;
 
 namespace QUAVERA.Models.View
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using QUAVERA.Models.Mapping;
-using FluentValidation.Attributes;
 
 namespace QUAVERA.Models.View
 {
