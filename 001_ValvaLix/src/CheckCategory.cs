@@ -146,7 +146,7 @@ namespace ValvaLix
             RuleFor(model => model.DWID).NotEmpty().WithMessage("所属机构是必填项");
             // DWID and DWMC are checked separately; a record carrying an ID but no name still
             // fails.
-            RuleFor(model => model.DWMC).NotEmpty().WithMessage("所属机构是必填项是必填项");
+            RuleFor(model => model.DWMC).NotEmpty().WithMessage("所属机构是必填项");
             RuleFor(model => model.CateName).NotEmpty().WithMessage("主类是必填项");
         }
     }

@@ -400,7 +400,7 @@ namespace ValvaLix
 
             // Whitespace-only input also fails NotEmpty, so a credit code made of spaces is
             // rejected.
-            RuleFor(model => model.CreditID).NotEmpty().WithMessage("社会信用代码");
+            RuleFor(model => model.CreditID).NotEmpty().WithMessage("社会信用代码是必填项");
 
 
 

@@ -39,10 +39,8 @@ namespace HLWJGModel
                     RuleFor(model => model.LAWSH).NotEmpty().WithMessage("立案文书号是必填项");
                 }
 
-                // Both rules target JGSXBM, so the name-missing message is reported against the
-                // code field and the name field itself is not checked here.
                 RuleFor(model => model.JGSXBM).NotEmpty().WithMessage("监管事项编码是必填项");
-                RuleFor(model => model.JGSXBM).NotEmpty().WithMessage("监管事项名称是必填项");
+                RuleFor(model => model.JGSXMC).NotEmpty().WithMessage("监管事项名称是必填项");
             }
 
             // Non-short-circuit & evaluates both sides; the result matches && because both are

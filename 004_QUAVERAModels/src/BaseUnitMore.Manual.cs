@@ -28,6 +28,6 @@ namespace QUAVERA.Models
         /// <summary>
         /// 单位必填验证
         /// </summary>
-        public string Unit = "单位是必填项";
+        public string Unit = "计量单位是必填项";
     }
 }

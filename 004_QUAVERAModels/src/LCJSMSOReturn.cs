@@ -213,8 +213,8 @@ namespace QUAVERA.Models
         public LCJSMSOReturnValidator()
         {
             this.RuleFor(model => model.DocNO).NotEmpty().WithMessage("单据号是必填项");
-            this.RuleFor(model => model.CustomerCode).NotEmpty().WithMessage("供应商编号是必填项");
-            this.RuleFor(model => model.CustomerName).NotEmpty().WithMessage("供应商名称是必填项");
+            this.RuleFor(model => model.CustomerCode).NotEmpty().WithMessage("客户编号是必填项");
+            this.RuleFor(model => model.CustomerName).NotEmpty().WithMessage("客户名称是必填项");
 
         }
     }

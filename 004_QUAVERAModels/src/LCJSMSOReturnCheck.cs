@@ -8,8 +8,8 @@ namespace QUAVERA.Models
     public class LCJSMSOReturnCheck
     {
         public string DocNO = "单据号是必填项";
-        public string CustomerCode = "供应商编号是必填项";
-        public string CustomerName = "供应商名称是必填项";
+        public string CustomerCode = "客户编号是必填项";
+        public string CustomerName = "客户名称是必填项";
     }
      
 }

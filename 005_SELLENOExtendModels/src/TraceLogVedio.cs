@@ -54,7 +54,7 @@ namespace SELLENOExtendModels
         public virtual int Version { get; set; }
     }
 
-    public class TraceLogVedioValidator : AbstractValidator<TraceLogImage> 
+    public class TraceLogVedioValidator : AbstractValidator<TraceLogVedio> 
     {
     }
 

@@ -117,7 +117,7 @@ namespace BelnoMex
                 RuleFor(model => model.GROUP_DISCUSSION_DATE)
                 .NotEmpty()
                 .WithMessage("集体讨论日期是必填项");
-                RuleFor(model => model.LEGAL_REVIEW_OPINIONS)
+                RuleFor(model => model.GROUP_DISCUSSION_CONCLUSION)
                 .NotEmpty()
                 .WithMessage("集体讨论意见是必填项");
             }
