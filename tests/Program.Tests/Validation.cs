@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using FluentValidation;
+using QUAVERA.Models;
 using Xunit;
 
 namespace Program.Tests
@@ -37,6 +38,27 @@ namespace Program.Tests
                 }
             }
             return model;
+        }
+
+        /// <summary>
+        /// An account book with the region and stock setting that the book-dependent rules read.
+        /// </summary>
+        public static SysAccountBook Book(string xianQv = null, string sheng = null, bool invBySupplier = false)
+        {
+            return new SysAccountBook { XianQv = xianQv, Sheng = sheng, INVBySupplier = invBySupplier };
+        }
+
+        /// <summary>
+        /// Each failure on a property that the "...Check" class names carries that field's text.
+        /// </summary>
+        public static void AgreesWithCheck<T>(AbstractValidator<T> validator, T model, object check)
+        {
+            var named = validator.Validate(model).Errors.Where(e => check.GetType().GetField(e.PropertyName) != null).ToList();
+            Assert.NotEmpty(named);
+            foreach (var failure in named)
+            {
+                Assert.Equal(check.GetType().GetField(failure.PropertyName).GetValue(check), failure.ErrorMessage);
+            }
         }
 
         /// <summary>
