@@ -44,7 +44,7 @@ namespace Program.Tests
                 "listen=YES", "listen_ipv6=NO", "listen_address=127.0.0.1", "listen_port=" + Port, "background=NO",
                 "anonymous_enable=YES", "anon_root=" + root, "no_anon_password=YES", "local_enable=NO", "write_enable=NO",
                 "secure_chroot_dir=" + empty, "seccomp_sandbox=NO", "connect_from_port_20=NO", ""));
-            _server = Process.Start(new ProcessStartInfo("/usr/sbin/vsftpd", config) { RedirectStandardError = true, RedirectStandardOutput = true });
+            _server = Process.Start("/usr/sbin/vsftpd", config);
 
             var deadline = DateTime.UtcNow.AddSeconds(10);
             while (true)
