@@ -145,6 +145,7 @@ namespace FTPHelper
             }
             catch (Exception ex)
             {
+                throw;
             }
             finally
             {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
 using FTPHelper;
 using Xunit;
 
@@ -56,13 +57,13 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void A_refused_login_gives_null_and_writes_no_file()
+        public void A_refused_login_gives_null_or_throws_and_writes_no_file()
         {
             var connection = Connect("bob");
             var local = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Assert.Null(connection.GetFileList(connection._url + "/pub/"));
             Assert.Null(connection.DownloadFileFromFtp(connection._url + "/pub/list.txt"));
-            connection.DownloadFileFromFtp(connection._url + "/pub/list.txt", local);
+            Assert.Throws<WebException>(() => connection.DownloadFileFromFtp(connection._url + "/pub/list.txt", local));
             Assert.False(File.Exists(local));
         }
 
