@@ -17,8 +17,8 @@ namespace HLWJGTS
             executeInfo.punishBaseInfoCode =ybcxjbxx.ID;//案件基本信息数据唯一识别码
             executeInfo.isExecute = TS_Tools.YesOrNo(sendRecord.SFZXCFJD);//是否执行处罚决定
             // ZXFS is mapped to "1" or "2". Other text passes through unchanged, and a null value
-            // throws.
-            executeInfo.executionType = sendRecord.ZXFS.Replace("自觉履行", "1").Replace("强制执行", "2");//执行方式
+            // stays null.
+            executeInfo.executionType = sendRecord.ZXFS?.Replace("自觉履行", "1").Replace("强制执行", "2");//执行方式
             // YesOrNo gives "1" only for "是". A blank or null value counts as "0".
             executeInfo.isStaging = TS_Tools.YesOrNo(sendRecord.SFFQ);//是否分期
             executeInfo.isExtention = TS_Tools.YesOrNo(sendRecord.SFYQ);//是否延期
@@ -41,7 +41,7 @@ namespace HLWJGTS
                 executeInfo.recordUniqueIdentity = id;  //数据唯一识别码
             executeInfo.punishBaseInfoCode = jycxjbxx.ID;//案件基本信息数据唯一识别码
             executeInfo.isExecute = TS_Tools.YesOrNo(sendRecord.SFZXCFJD);//是否执行处罚决定
-            executeInfo.executionType = sendRecord.ZXFS.Replace("自觉履行", "1").Replace("强制执行", "2");//执行方式
+            executeInfo.executionType = sendRecord.ZXFS?.Replace("自觉履行", "1").Replace("强制执行", "2");//执行方式
             executeInfo.isStaging =TS_Tools.YesOrNo(sendRecord.SFFQ);//是否分期
             executeInfo.isExtention = TS_Tools.YesOrNo(sendRecord.SFYQ);//是否延期
             executeInfo.executionFinishDate = TS_Tools.DateTimeTypeChange(sendRecord.ZXWCRQ);//执行完成日期

@@ -73,6 +73,15 @@ namespace Program.Tests
                 closed.casesClosedExecution, closed.caseCloseDate.Value));
         }
 
+        [Fact]
+        public void A_penalty_not_executed_is_sent_with_its_reason_and_no_execution_type()
+        {
+            var record = PushCase.Record();
+            (record.SFZXCFJD, record.ZXFS, record.SFFQ, record.SFYQ, record.ZXWCRQ, record.WZXCFJDYY) = ("否", null, null, null, null, "当事人下落不明");
+            var execute = TS7_ExecuteInfo.GetExecuteInfo(Case(), PushCase.Company(), PushCase.Unit(), record, "I", "");
+            Assert.Equal(("0", null, "当事人下落不明"), (execute.isExecute, execute.executionType, execute.noExecutionReason));
+        }
+
         [Theory]
         [InlineData("0123456789abcdefABCDEF0123456789", "0123456789abcdefABCDEF0123456789")]
         [InlineData("2023-001", "11320281000000000A2023-001")]
