@@ -204,4 +204,42 @@ namespace QUAVERA.Models
         public virtual int Version { get; set; }
 
     }
+
+    /// <summary>
+    /// 采购入库单类
+    /// </summary>
+    public class HLPMPOInValidator : AbstractValidator<HLPMPOIn>
+    {
+        /// <summary>
+        /// Each rule is checked on its own, so a receipt with no supplier and no warehouse gets all
+        /// four messages at once, not just the first.
+        /// </summary>
+        public HLPMPOInValidator()
+        {
+            // NotEmpty fails on null, an empty string or whitespace only. A receipt is rejected
+            // until a supplier code is filled in.
+            RuleFor(model => model.SupplierCode)
+					.NotEmpty().WithMessage(@"请选择供应商信息");
+
+			// This is checked apart from SupplierCode. A code with a blank name still fails, so
+			// both must be filled in together.
+			RuleFor(model => model.SupplierName)
+					.NotEmpty().WithMessage(@"供应商是必填项");
+
+			// The code and the name of the warehouse share one message. The user sees the same
+			// prompt whichever of the two is missing.
+			RuleFor(model => model.WarehouseCode)
+					.NotEmpty().WithMessage(@"请选择仓库信息");
+
+			// If both warehouse fields are blank, the same message appears twice in the results.
+			RuleFor(model => model.WarehouseName)
+					.NotEmpty().WithMessage(@"请选择仓库信息");
+        }
+    }
+    /// <summary>
+    /// This class has no members. Nothing here adds checks beyond the validator above.
+    /// </summary>
+    public class HLPMPOInCheck
+    {
+    }
 }
