@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Text;
 using System.Collections.Generic;
 
 
@@ -70,7 +69,6 @@ namespace FTPHelper
         /// </summary>
         public Dictionary<string,string> GetFileList(string FolderUrl)
         {
-            StringBuilder result = new StringBuilder();
             WebResponse response = null;
             StreamReader reader = null;
             Dictionary<string, string> info = new Dictionary<string,string>();
@@ -112,7 +110,6 @@ namespace FTPHelper
         /// </summary>
         public void DownloadFileFromFtp(string fileUrl, string localPath)
         {
-            StringBuilder result = new StringBuilder();
             WebResponse response = null;
             try
             {
@@ -164,7 +161,6 @@ namespace FTPHelper
         /// </summary>
         public byte[] DownloadFileFromFtp(string fileUrl)
         {
-            StringBuilder result = new StringBuilder();
             WebResponse response = null;
             try
             {
