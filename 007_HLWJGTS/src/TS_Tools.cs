@@ -13,59 +13,59 @@ namespace HLWJGTS
         /// <returns></returns>
         public static string AJLY(string ajly)
         {
-            string hegCharToName = "";
+            string retValue = "";
             if (!string.IsNullOrEmpty(ajly))
             {
                 switch (ajly)
                 {
                     case "检查发现":
-                        hegCharToName = "01";
+                        retValue = "01";
                         break;
                     case "群众举报":
-                        hegCharToName = "03";
+                        retValue = "03";
                         break;
                     case "群众投诉":
-                        hegCharToName = "03";
+                        retValue = "03";
                         break;
                     case "上级交办":
-                        hegCharToName = "04";
+                        retValue = "04";
                         break;
                     case "媒体曝光":
-                        hegCharToName = "03";
+                        retValue = "03";
                         break;
                     case "监督抽检":
-                        hegCharToName = "01";
+                        retValue = "01";
                         break;
                     case "违法行为人交待":
-                        hegCharToName = "01";
+                        retValue = "01";
                         break;
                     case "在行政检查中发现":
-                        hegCharToName = "01";
+                        retValue = "01";
                         break;
                     case "机构检测报告":
-                        hegCharToName = "02";
+                        retValue = "02";
                         break;
                     case "社会举报":
-                        hegCharToName = "03";
+                        retValue = "03";
                         break;
                     case "上级行政机关交办":
-                        hegCharToName = "04";
+                        retValue = "04";
                         break;
                     case "下级行政机构报请":
-                        hegCharToName = "05";
+                        retValue = "05";
                         break;
                     case "有关部门移送":
-                        hegCharToName = "06";
+                        retValue = "06";
                         break;
                     case "非现场执法":
-                        hegCharToName = "07";
+                        retValue = "07";
                         break;
                     case "巡查中发现":
-                        hegCharToName = "08";
+                        retValue = "08";
                         break;
                 }
             }
-            return hegCharToName;
+            return retValue;
         }
 
         /// <summary>
@@ -73,12 +73,12 @@ namespace HLWJGTS
         /// </summary>
         public static string CheckIsEmpty(string val)
         {
-            string hegCharToName = " ";
+            string retValue = " ";
             if (!string.IsNullOrEmpty(val))
             {
-                hegCharToName = val;
+                retValue = val;
             }
-            return hegCharToName;
+            return retValue;
         }
 
         /// <summary>
