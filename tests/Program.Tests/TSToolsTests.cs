@@ -6,7 +6,7 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>
-    /// The code maps and date parsing of TS_Tools that the push records (P1, P2) rest on.
+    /// The code maps and date parsing of TS_Tools that the push records rest on.
     /// </summary>
     public class TSToolsTests
     {

@@ -7,9 +7,9 @@ using static Program.Tests.Validation;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job C1: Clone() on the base-data records.
+    /// Clone() on the base-data records.
     /// </summary>
-    public class C1CloneTests
+    public class CloneTests
     {
         [Fact]
         public void Clone_is_a_separate_record_with_the_same_values()

@@ -6,9 +6,9 @@ using static Program.Tests.Validation;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job V3: sales-document validators of QUAVERA.Models.
+    /// Sales-document validators of QUAVERA.Models.
     /// </summary>
-    public class V3SalesDocumentTests
+    public class SalesDocumentValidatorTests
     {
         [Fact]
         public void Validators_reject_an_empty_record_and_accept_a_filled_one()

@@ -5,10 +5,10 @@ using static Program.Tests.Validation;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job V8: SendRecordValidator, whose rule blocks follow the stage types of the record and the
+    /// SendRecordValidator, whose rule blocks follow the stage types of the record and the
     /// caller's flags.
     /// </summary>
-    public class V8PenaltyPushRecordTests
+    public class PenaltyPushRecordValidatorTests
     {
         [Fact]
         public void Validator_rejects_an_empty_record_of_every_stage_and_accepts_a_filled_one()

@@ -5,9 +5,9 @@ using static Program.Tests.Validation;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job V9: PunishValidator of BelnoMex.
+    /// PunishValidator of BelnoMex.
     /// </summary>
-    public class V9ProvincialPunishActionTests
+    public class ProvincialPunishActionValidatorTests
     {
         [Fact]
         public void Validator_rejects_an_empty_record_and_accepts_a_filled_one()

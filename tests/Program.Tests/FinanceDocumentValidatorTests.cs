@@ -5,9 +5,9 @@ using static Program.Tests.Validation;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job V5: finance-document validators of QUAVERA.Models.
+    /// Finance-document validators of QUAVERA.Models.
     /// </summary>
-    public class V5FinanceDocumentTests
+    public class FinanceDocumentValidatorTests
     {
         [Fact]
         public void Validators_reject_an_empty_record_and_accept_a_filled_one()

@@ -5,9 +5,9 @@ using static Program.Tests.Validation;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job V7: inspection and case records of ValvaLix.
+    /// Inspection and case records of ValvaLix.
     /// </summary>
-    public class V7InspectionRecordTests
+    public class InspectionRecordValidatorTests
     {
         [Fact]
         public void Validators_reject_an_empty_record_and_accept_a_filled_one()

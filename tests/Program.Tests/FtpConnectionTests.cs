@@ -7,13 +7,13 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>
-    /// Jobs F1-F3: FTPConnection against a real FTP server (vsftpd on 127.0.0.1).
+    /// FTPConnection against a real FTP server (vsftpd on 127.0.0.1).
     /// </summary>
-    public class F1F2F3FtpTests : IClassFixture<FtpServerFixture>
+    public class FtpConnectionTests : IClassFixture<FtpServerFixture>
     {
         private readonly FtpServerFixture _server;
 
-        public F1F2F3FtpTests(FtpServerFixture server)
+        public FtpConnectionTests(FtpServerFixture server)
         {
             _server = server;
         }

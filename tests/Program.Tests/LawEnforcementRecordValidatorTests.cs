@@ -5,9 +5,9 @@ using static Program.Tests.Validation;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job V10: law-enforcement record validators of SELLENOExtendModels.
+    /// Law-enforcement record validators of SELLENOExtendModels.
     /// </summary>
-    public class V10LawEnforcementRecordTests
+    public class LawEnforcementRecordValidatorTests
     {
         [Fact]
         public void Validators_reject_an_empty_record_and_accept_a_filled_one()

@@ -7,9 +7,9 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job P1: the push records of a general-procedure case, and the rules of the base record.
+    /// The push records of a general-procedure case, and the rules of the base record.
     /// </summary>
-    public class P1GeneralProcedureTests
+    public class GeneralProcedurePushTests
     {
         private static YBCXJBXX Case(string ajmc = "某农资店销售假农药")
         {

@@ -6,9 +6,9 @@ using static Program.Tests.Validation;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job V2: purchase-document validators of QUAVERA.Models.
+    /// Purchase-document validators of QUAVERA.Models.
     /// </summary>
-    public class V2PurchaseDocumentTests
+    public class PurchaseDocumentValidatorTests
     {
         [Fact]
         public void Validators_reject_an_empty_record_and_accept_a_filled_one()

@@ -5,9 +5,9 @@ using static Program.Tests.Validation;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job V6: company, user and other record validators of QUAVERA.Models.
+    /// Company, user and other record validators of QUAVERA.Models.
     /// </summary>
-    public class V6CompanyAndUserTests
+    public class CompanyAndUserValidatorTests
     {
         [Fact]
         public void Validators_reject_an_empty_record_and_accept_a_filled_one()

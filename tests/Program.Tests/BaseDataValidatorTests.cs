@@ -6,9 +6,9 @@ using static Program.Tests.Validation;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job V1: base-data validators of QUAVERA.Models.
+    /// Base-data validators of QUAVERA.Models.
     /// </summary>
-    public class V1BaseDataTests
+    public class BaseDataValidatorTests
     {
         [Fact]
         public void Validators_reject_an_empty_record_and_accept_a_filled_one()

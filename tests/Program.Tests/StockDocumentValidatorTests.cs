@@ -5,9 +5,9 @@ using static Program.Tests.Validation;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job V4: stock-document validators of QUAVERA.Models.
+    /// Stock-document validators of QUAVERA.Models.
     /// </summary>
-    public class V4StockDocumentTests
+    public class StockDocumentValidatorTests
     {
         [Fact]
         public void Validators_reject_an_empty_record_and_accept_a_filled_one()

@@ -9,9 +9,9 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>
-    /// Jobs T1 and T2: CreditSV timestamps and page fetch.
+    /// CreditSV timestamps and page fetch.
     /// </summary>
-    public class T1T2CreditSVTests
+    public class CreditSVTests
     {
         [Fact]
         public void A_local_time_converts_to_milliseconds_since_1970_and_back()

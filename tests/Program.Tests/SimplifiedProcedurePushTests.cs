@@ -6,9 +6,9 @@ using Xunit;
 namespace Program.Tests
 {
     /// <summary>
-    /// Job P2: the push records of a simplified-procedure case, whose party here is a person.
+    /// The push records of a simplified-procedure case, whose party here is a person.
     /// </summary>
-    public class P2SimplifiedProcedureTests
+    public class SimplifiedProcedurePushTests
     {
         [Fact]
         public void A_simplified_case_fills_all_seven_records()
