@@ -21,7 +21,7 @@ namespace HLWJGModel
         [DataMember()]
         public Nullable<DateTime> agencyHabdleDate { get; set; }
         [DataMember()]
-        public Nullable<DateTime> agencyHabdleDesc { get; set; }
+        public string agencyHabdleDesc { get; set; }
         [DataMember()]
         public string file { get; set; }
         [DataMember()]

@@ -118,5 +118,12 @@ namespace Program.Tests
             Assert.Null(decision.illegalBasis);
             Assert.Null(decision.punishBasis);
         }
+
+        [Fact]
+        public void An_agency_handling_record_carries_its_description_as_text()
+        {
+            var info = System.Text.Json.JsonSerializer.Deserialize<AgencyHabdleInfo>("{\"agencyHabdleDesc\":\"委托检测机构复检\"}");
+            Assert.Equal("委托检测机构复检", info.agencyHabdleDesc);
+        }
     }
 }
